@@ -1,6 +1,9 @@
 namespace com.mivenia.Family.Enumerations {
     public class KnownGenderRule : com.mivenia.framework.gui.validation.Rules.ValidationRule {
         public const string KnownGenderValidationRuleName = "KnownGenderValidationRule";
+        public KnownGenderRule(string propertyName, string message, com.mivenia.framework.gui.validation.Rules.GetPropertyValueDelegate getter, com.mivenia.framework.common.validation.Severity severity) : base(KnownGenderValidationRuleName, propertyName, message, getter, severity) {
+            base.ValidationMethod = this.KnownGenderMethod;
+        }
         private com.mivenia.framework.gui.validation.ValidationMethodResult KnownGenderMethod(com.mivenia.framework.gui.validation.Rules.GetPropertyValueDelegate valueDelegate) {
             object val = valueDelegate();
             // Anything that is not a GeschlechtType, including null, counts as unknown and so

@@ -5,11 +5,11 @@ namespace com.mivenia.Family.Enumerations {
             base.ValidationMethod = this.KnownGenderMethod;
         }
         private com.mivenia.framework.gui.validation.ValidationMethodResult KnownGenderMethod(com.mivenia.framework.gui.validation.Rules.GetPropertyValueDelegate valueDelegate) {
-            object val = valueDelegate();
+            object value = valueDelegate();
             // Anything that is not a GeschlechtType, including null, counts as unknown and so
             // fails.
-            com.mivenia.family.enumerations.GeschlechtType.Geschlecht val1 = (val as com.mivenia.family.enumerations.GeschlechtType == null ? com.mivenia.family.enumerations.GeschlechtType.Geschlecht.GeschlechtUnbekannt : ((com.mivenia.family.enumerations.GeschlechtType)val).Value);
-            if (val1 == com.mivenia.family.enumerations.GeschlechtType.Geschlecht.GeschlechtUnbekannt) {
+            com.mivenia.family.enumerations.GeschlechtType.Geschlecht geschlecht = (value as com.mivenia.family.enumerations.GeschlechtType == null ? com.mivenia.family.enumerations.GeschlechtType.Geschlecht.GeschlechtUnbekannt : ((com.mivenia.family.enumerations.GeschlechtType)value).Value);
+            if (geschlecht == com.mivenia.family.enumerations.GeschlechtType.Geschlecht.GeschlechtUnbekannt) {
                 // Unknown gender fails with no message of its own, leaving the text to the
                 // attribute's template.
                 return new com.mivenia.framework.gui.validation.ValidationMethodResult(false);

@@ -8,16 +8,16 @@ namespace com.mivenia.Family.Enumerations {
         /// Both the name and the message are read from resources, so this constructor needs the
         /// resource table available.
         /// </summary>
-        public KnownGenderAttribute() : base(ResourceStringTable.LookupString(33221), MessageTemplate(), com.mivenia.framework.common.validation.Severity.Error) {
+        public KnownGenderAttribute() : base(ResourceStringTable.LookupString(33221), GetMessageTemplate(), com.mivenia.framework.common.validation.Severity.Error) {
         }
         public override com.mivenia.framework.gui.validation.Rules.ValidationRule CreateValidationRule(object instance, System.Reflection.PropertyInfo propertyInfo) {
             this.Instance = instance;
             this.PropertyInfo = propertyInfo;
             // The message is read again and written back to the base on every rule creation, so
             // the rule gets the current label.
-            return new KnownGenderRule(propertyInfo.Name, base.MessageTemplate = MessageTemplate(), new com.mivenia.framework.gui.validation.Rules.GetPropertyValueDelegate(base.PropertyGetter), base.Severity);
+            return new KnownGenderRule(propertyInfo.Name, base.MessageTemplate = GetMessageTemplate(), new com.mivenia.framework.gui.validation.Rules.GetPropertyValueDelegate(base.PropertyGetter), base.Severity);
         }
-        private static string MessageTemplate() {
+        private static string GetMessageTemplate() {
             return ResourceManager.GetLabel(ResourceStringTable.LookupString(33199));
         }
     }
